@@ -14,12 +14,12 @@ public class DisposeTests {
     Word2PDFSettingData word = new Word2PDFSettingData();
     Excel2PDFSettingData excel = new Excel2PDFSettingData();
     Office2PDFSettingData office = new Office2PDFSettingData("fonts", false, word, excel);
-    foreach (IDisposable owned in new IDisposable[] { office.word_setting_data, office.excel_setting_data, office, word, excel, new PDF2ExcelSettingData(), new ConvertCallback() }) {
-      owned.Dispose();
-      owned.Dispose();
+    foreach (IDisposable wrapper in new IDisposable[] { office.word_setting_data, office.excel_setting_data, office, word, excel, new PDF2ExcelSettingData(), new ConvertCallback() }) {
+      wrapper.Dispose();
+      wrapper.Dispose();
     }
     // Left to the finalizer: an owned parent and a borrowed wrapper over the caller's Word setting.
-    new Office2PDFSettingData("fonts", false, kept, null).word_setting_data.ToString();
+    _ = new Office2PDFSettingData("fonts", false, kept, null).word_setting_data;
   }
 
   [Fact]
